@@ -148,6 +148,7 @@ namespace 友情链接检测工具
                             {
                                 // The code below treats Start as returning only when the run is
                                 // over. The button reset and the report files depend on that.
+                                AddURI();
                                 centralProcess.Start(targetURL, s1, maxthread, checkState);
                             }
                             catch (Exception ex)
@@ -195,7 +196,7 @@ namespace 友情链接检测工具
         //向队列中添加URI链接
         private void AddURI()
         {
-            string[] str = Regex.Split(txtLink.Text, "\r\n", RegexOptions.IgnoreCase);//获取输入的网址
+            string[] str = Regex.Split(txtLink.Text.Trim(), "\r?\n", RegexOptions.IgnoreCase);//获取输入的网址，每行一个
             foreach (string s in str)
             {
                 if (s.Equals("www.baidu.com") || s.Equals("www.google.cn"))
@@ -636,18 +637,19 @@ namespace 友情链接检测工具
         private void lvwShowall_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
         {
             // ForeColor is set on the subitem before DrawText, so the text is drawn in that color
-            // and the color stays for later repaints. When a text contains more than one status,
+            // and the color stays for later repaints. It is set only when it differs: Mono
+            // repaints the list on every assignment. When a text contains more than one status,
             // the last matching test wins.
             e.DrawBackground();
-            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页有本站链接"))
+            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页有本站链接") && e.SubItem.ForeColor != System.Drawing.Color.Blue)
             {
                 e.SubItem.ForeColor = System.Drawing.Color.Blue;
             }
-            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页不在第一页"))
+            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页不在第一页") && e.SubItem.ForeColor != System.Drawing.Color.Orange)
             {
                 e.SubItem.ForeColor = System.Drawing.Color.Orange;
             }
-            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页无本站链接"))
+            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页无本站链接") && e.SubItem.ForeColor != System.Drawing.Color.Red)
             {
                 e.SubItem.ForeColor = System.Drawing.Color.Red;
             }
@@ -669,15 +671,15 @@ namespace 友情链接检测工具
         private void lvwSuccess_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
         {
             e.DrawBackground();
-            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页有本站链接"))
+            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页有本站链接") && e.SubItem.ForeColor != System.Drawing.Color.Blue)
             {
                 e.SubItem.ForeColor = System.Drawing.Color.Blue;
             }
-            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页不在第一页"))
+            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页不在第一页") && e.SubItem.ForeColor != System.Drawing.Color.Orange)
             {
                 e.SubItem.ForeColor = System.Drawing.Color.Orange;
             }
-            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页无本站链接"))
+            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页无本站链接") && e.SubItem.ForeColor != System.Drawing.Color.Red)
             {
                 e.SubItem.ForeColor = System.Drawing.Color.Red;
             }
@@ -700,15 +702,15 @@ namespace 友情链接检测工具
         private void lvwLost_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
         {
             e.DrawBackground();
-            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页有本站链接"))
+            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页有本站链接") && e.SubItem.ForeColor != System.Drawing.Color.Blue)
             {
                 e.SubItem.ForeColor = System.Drawing.Color.Blue;
             }
-            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页不在第一页"))
+            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页不在第一页") && e.SubItem.ForeColor != System.Drawing.Color.Orange)
             {
                 e.SubItem.ForeColor = System.Drawing.Color.Orange;
             }
-            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页无本站链接"))
+            if (e.SubItem.Text.Length > 0 && e.SubItem.Text.Contains("首页无本站链接") && e.SubItem.ForeColor != System.Drawing.Color.Red)
             {
                 e.SubItem.ForeColor = System.Drawing.Color.Red;
             }
