@@ -80,6 +80,9 @@ namespace 友情链接检测工具
             this.lblShowresult3 = new System.Windows.Forms.Label();
             this.gropbo_Linkadv = new System.Windows.Forms.GroupBox();
             this.linkLab_Status1 = new System.Windows.Forms.LinkLabel();
+            this.linkLab_adv1 = new System.Windows.Forms.LinkLabel();
+            this.linkLab_adv2 = new System.Windows.Forms.LinkLabel();
+            this.linkLab_adv3 = new System.Windows.Forms.LinkLabel();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.tctlShow.SuspendLayout();
             this.tabPage1.SuspendLayout();
@@ -523,6 +526,9 @@ namespace 友情链接检测工具
             // gropbo_Linkadv
             // 
             this.gropbo_Linkadv.Controls.Add(this.linkLab_Status1);
+            this.gropbo_Linkadv.Controls.Add(this.linkLab_adv1);
+            this.gropbo_Linkadv.Controls.Add(this.linkLab_adv2);
+            this.gropbo_Linkadv.Controls.Add(this.linkLab_adv3);
             this.gropbo_Linkadv.Location = new System.Drawing.Point(0, 506);
             this.gropbo_Linkadv.Name = "gropbo_Linkadv";
             this.gropbo_Linkadv.Size = new System.Drawing.Size(875, 37);
@@ -541,6 +547,45 @@ namespace 友情链接检测工具
             this.linkLab_Status1.TabStop = true;
             this.linkLab_Status1.Text = "官方网站  http://www.brabenia.example   ";
             this.linkLab_Status1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLab_Status1_LinkClicked);
+            // 
+            // linkLab_adv1
+            // 
+            this.linkLab_adv1.AutoSize = true;
+            this.linkLab_adv1.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            this.linkLab_adv1.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(21)))), ((int)(((byte)(110)))));
+            this.linkLab_adv1.Location = new System.Drawing.Point(300, 17);
+            this.linkLab_adv1.Name = "linkLab_adv1";
+            this.linkLab_adv1.Size = new System.Drawing.Size(65, 12);
+            this.linkLab_adv1.TabIndex = 6;
+            this.linkLab_adv1.TabStop = true;
+            this.linkLab_adv1.Text = "推荐链接一";
+            this.linkLab_adv1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLab_adv1_LinkClicked);
+            // 
+            // linkLab_adv2
+            // 
+            this.linkLab_adv2.AutoSize = true;
+            this.linkLab_adv2.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            this.linkLab_adv2.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(21)))), ((int)(((byte)(110)))));
+            this.linkLab_adv2.Location = new System.Drawing.Point(450, 17);
+            this.linkLab_adv2.Name = "linkLab_adv2";
+            this.linkLab_adv2.Size = new System.Drawing.Size(65, 12);
+            this.linkLab_adv2.TabIndex = 7;
+            this.linkLab_adv2.TabStop = true;
+            this.linkLab_adv2.Text = "推荐链接二";
+            this.linkLab_adv2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLab_adv2_LinkClicked);
+            // 
+            // linkLab_adv3
+            // 
+            this.linkLab_adv3.AutoSize = true;
+            this.linkLab_adv3.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            this.linkLab_adv3.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(21)))), ((int)(((byte)(110)))));
+            this.linkLab_adv3.Location = new System.Drawing.Point(600, 17);
+            this.linkLab_adv3.Name = "linkLab_adv3";
+            this.linkLab_adv3.Size = new System.Drawing.Size(65, 12);
+            this.linkLab_adv3.TabIndex = 8;
+            this.linkLab_adv3.TabStop = true;
+            this.linkLab_adv3.Text = "推荐链接三";
+            this.linkLab_adv3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLab_adv3_LinkClicked);
             // 
             // pictureBox1
             // 
@@ -647,6 +692,9 @@ namespace 友情链接检测工具
         private System.Windows.Forms.Label lblShowresult3;
         private System.Windows.Forms.GroupBox gropbo_Linkadv;
         private System.Windows.Forms.LinkLabel linkLab_Status1;
+        private System.Windows.Forms.LinkLabel linkLab_adv1;
+        private System.Windows.Forms.LinkLabel linkLab_adv2;
+        private System.Windows.Forms.LinkLabel linkLab_adv3;
         private System.Windows.Forms.PictureBox pictureBox1;
 
     }
