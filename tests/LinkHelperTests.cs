@@ -85,7 +85,7 @@ public class LinkHelperTests : IDisposable
     [Fact]
     public void SecondClickStopsTheRun()
     {
-        StartCheck(string.Join("\n", Enumerable.Range(1, 300).Select(i => "www.site" + i + ".example")));
+        StartCheck(string.Join("\n", Enumerable.Range(1, 3000).Select(i => "www.site" + i + ".example")));
         WaitFor(() => !new[] { "", "0/0" }.Contains(Field<Label>("lblShowresult1").Text)); // a site is done, the run goes on
         Field<Button>("btnCheck").PerformClick();
         WaitFor(() => Field<LinkLabel>("llblShow3").Enabled);
@@ -93,8 +93,8 @@ public class LinkHelperTests : IDisposable
         Assert.Equal("检查", Field<Button>("btnCheck").Text);
         Assert.True(Field<Button>("btnCheck").Enabled);
         string[] counts = Field<Label>("lblShowresult1").Text.Split('/');
-        Assert.Equal("300", counts[1]);
-        Assert.InRange(int.Parse(counts[0]), 1, 299);
+        Assert.Equal("3000", counts[1]);
+        Assert.InRange(int.Parse(counts[0]), 1, 2999);
     }
 
     [Fact]
@@ -109,14 +109,14 @@ public class LinkHelperTests : IDisposable
         Assert.Single(Rows("lvwSuccess"));
     }
 
-    // Mono's message box keeps its text in the private field msgbox_text; a timer reads and closes it.
+    // Mono's message box keeps its text in the private field msgbox_text; a timer reads it and closes it once shown.
     private string MessageShownBy(Action action)
     {
         string text = null;
         Timer timer = new Timer { Interval = 50 };
         timer.Tick += delegate
         {
-            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
             if (box == null) return;
             text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             box.Close();
