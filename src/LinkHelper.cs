@@ -105,6 +105,7 @@ namespace 友情链接检测工具
                     if (!r.IsMatch(targetURL))
                     {
                         MessageBox.Show("请输入合法的网址!");
+                        pictureBox1.Visible = false;
                     }
                     else
                     {
@@ -154,6 +155,9 @@ namespace 友情链接检测工具
                             catch (Exception ex)
                             {
                                 MessageBox.Show(ex.Message);
+                                btnCheck.Text = "检查";
+                                btnCheck.Enabled = true;
+                                pictureBox1.Visible = false;
                                 return;
                             }
                             btnCheck.Text = "检查";
@@ -496,11 +500,15 @@ namespace 友情链接检测工具
 
                 sw.WriteLine("<script type=\"text/javascript\">");
 
+                // The page has no selectSub list, so these lines are skipped and the drag handlers
+                // at the end of the script are still set.
+                sw.WriteLine("if($(\"selectSub\")){");
                 sw.WriteLine("var grow = $(\"selectSub\").getElementsByTagName(\"option\").length; //组数");
                 sw.WriteLine("var showGrow = 0;//已打开组");
                 sw.WriteLine("var selectCount = 0; //已选数量 ");
                 sw.WriteLine("showSelect(showGrow);");
                 sw.WriteLine("var items = $(\"selectSub\").getElementsByTagName(\"input\");");
+                sw.WriteLine("}");
                 sw.WriteLine("function $(o){ //获取对象");
                 sw.WriteLine("if(typeof(o) == \"string\")");
                 sw.WriteLine("return document.getElementById(o);");
@@ -511,11 +519,11 @@ namespace 友情链接检测工具
                 sw.WriteLine("if(state == 1)");
                 sw.WriteLine("{");
                 sw.WriteLine("$(\"bg\").style.display = \"block\";");
-                // The mask takes the taller of body and documentElement so it covers the whole
-                // page in either rendering mode.
+                // The mask takes the taller and the wider of body and documentElement so it covers
+                // the whole page in either rendering mode.
                 sw.WriteLine("var h = document.body.offsetHeight > document.documentElement.offsetHeight ? document.body.offsetHeight : document.documentElement.offsetHeight;");
                 sw.WriteLine("$(\"bg\").style.height = h + \"px\";");
-                sw.WriteLine("$(\"bg\").style.width = 2*document.body.offsetHeight+ \"px\";");
+                sw.WriteLine("$(\"bg\").style.width = (document.body.offsetWidth > document.documentElement.offsetWidth ? document.body.offsetWidth : document.documentElement.offsetWidth) + \"px\";");
                 sw.WriteLine("}");
                 sw.WriteLine("else");
                 sw.WriteLine("{");

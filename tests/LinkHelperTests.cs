@@ -127,6 +127,21 @@ public class LinkHelperTests : IDisposable
         return text;
     }
 
+    [Fact]
+    public void AFailedStartLeavesTheFormReadyForTheNextRun()
+    {
+        // A blank line inside the list is not an address: the run stops with a message.
+        Assert.NotNull(MessageShownBy(() =>
+        {
+            StartCheck("www.friend-a.example\n\nwww.friend-b.example");
+            WaitFor(() => !form.spider.IsAlive);
+        }));
+
+        Assert.Equal("检查", Field<Button>("btnCheck").Text);
+        Assert.True(Field<Button>("btnCheck").Enabled);
+        Assert.False(Field<PictureBox>("pictureBox1").Visible);
+    }
+
     [Theory]
     [InlineData("linkLab_adv1")]
     [InlineData("linkLab_adv2")]
