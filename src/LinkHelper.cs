@@ -12,7 +12,7 @@ namespace 友情链接检测工具
     public partial class LinkHelper :Form
     {
         public Thread spider;
-        private bool flag = false;
+        private bool hintCleared = false;
         private string targetURL = null; //目标检查网址
         private int LastURLcount = 0; //已查网址计数
         private int SuccessURLcount = 0; //包含目标网址计数
@@ -70,10 +70,10 @@ namespace 友情链接检测工具
             // This runs on the worker thread; reading the text boxes here relies on the
             // cross-thread check being off.
             targetURL = txtWebsite.Text.ToLower().Trim();
-            string s1 = txtLink.Text.ToLower().Trim();
+            string links = txtLink.Text.ToLower().Trim();
             // The comparison runs after ToLower and Trim. A placeholder that was never cleared by
             // the mouse is therefore rejected as empty input.
-            if (s1 == "" || s1.Equals("注意每行只能输入一个网址。"))
+            if (links == "" || links.Equals("注意每行只能输入一个网址。"))
             {
                 MessageBox.Show("请手动输入友情链接网址!");
                 pictureBox1.Visible = false;
@@ -150,7 +150,7 @@ namespace 友情链接检测工具
                                 // The code below treats Start as returning only when the run is
                                 // over. The button reset and the report files depend on that.
                                 AddURI();
-                                centralProcess.Start(targetURL, s1, maxthread, checkState);
+                                centralProcess.Start(targetURL, links, maxthread, checkState);
                             }
                             catch (Exception ex)
                             {
@@ -200,8 +200,8 @@ namespace 友情链接检测工具
         //向队列中添加URI链接
         private void AddURI()
         {
-            string[] str = Regex.Split(txtLink.Text.Trim(), "\r?\n", RegexOptions.IgnoreCase);//获取输入的网址，每行一个
-            foreach (string s in str)
+            string[] lines = Regex.Split(txtLink.Text.Trim(), "\r?\n", RegexOptions.IgnoreCase);//获取输入的网址，每行一个
+            foreach (string s in lines)
             {
                 if (s.Equals("www.baidu.com") || s.Equals("www.google.cn"))
                 {
@@ -277,10 +277,10 @@ namespace 友情链接检测工具
         {
             // Only the first mouse entry clears the box. Text typed or pasted afterwards is never
             // wiped by later hovers.
-            if (flag == false)
+            if (hintCleared == false)
             {
                 txtLink.Text = "";
-                flag = true;
+                hintCleared = true;
             }
         }
         //checkBox的CheckChanged事件方法
