@@ -155,14 +155,16 @@ namespace 友情链接检测工具
                             catch (Exception ex)
                             {
                                 MessageBox.Show(ex.Message);
+                                return;
+                            }
+                            finally
+                            {
+                                // Whether the run ended or failed to start, the form is ready for the
+                                // next one.
                                 btnCheck.Text = "检查";
                                 btnCheck.Enabled = true;
                                 pictureBox1.Visible = false;
-                                return;
                             }
-                            btnCheck.Text = "检查";
-                            btnCheck.Enabled = true;
-                            pictureBox1.Visible = false;
                             //保存显示页面内容到Html页面
                             ListView2Html(lvwShowall, Application.StartupPath + "\\查询进度显示.html", Encoding.Default, "查询进度显示");
                             llblShow1.Enabled = true;
